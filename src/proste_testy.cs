@@ -38,5 +38,14 @@ namespace ConsoleApplication1
             Assert.IsNotNull(nowa_osoba);
         }
 
+        [Test]
+        public void Osoba_NazwiskoImie_test()
+        {
+            ConsoleApplication1.Osoba osoba = new ConsoleApplication1.Osoba();
+            osoba.Imie = "Jan";
+            osoba.Nazwisko = "Kowalski";
+            Assert.AreEqual("Jan Kowalski", osoba.NazwiskoImie);
+        }
+
     }
 }
