@@ -13,8 +13,7 @@ namespace ConsoleApplication1
         /// </summary>
         public static double licz_delta(double a, double b, double c)
         {
-            double delta = ((b*b)-(4*a*c));
-            return delta;
+            return (b*b)-(4*a*c);
         }
         static void Main(string[] args)
         {
